@@ -26,16 +26,13 @@ namespace ConsoleApp3.Tests {
             }
         }
 
-        [Fact]
-        public void SellWritesARequestThatShowReadsBack() {
+        private static int Show(string content, out string[] lines, out string error) {
             string file = Path.GetTempFileName();
             try {
-                Assert.Equal(0, Run(out string request, out _, "sell", "GA", "402", "Y", "20270115", "CGK", "DPS", "GA", "403", "M", "20270120", "DPS", "CGK"));
-                File.WriteAllText(file, request);
-
-                Assert.Equal(0, Run(out string shown, out _, "show", file));
-                Assert.Equal(new[] { "sell GA 402 Y 20270115 CGK-DPS", "sell GA 403 M 20270120 DPS-CGK" },
-                    shown.Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries));
+                File.WriteAllText(file, content);
+                int code = Run(out string output, out error, "show", file);
+                lines = output.Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
+                return code;
             }
             finally {
                 File.Delete(file);
@@ -43,21 +40,22 @@ namespace ConsoleApp3.Tests {
         }
 
         [Fact]
-        public void ShowPrintsTheLocatorAndSegmentsOfAReply() {
-            string file = Path.GetTempFileName();
-            try {
-                File.WriteAllText(file, "<PNRBFManagement_10 xmlns='http://www.galileoindonesia.com/schema/PNR'><PNRBFRetrieve>"
-                    + "<GenPNRInfo><RecLoc>QX7K2L</RecLoc></GenPNRInfo>"
-                    + "<AirSeg><SegNum>1</SegNum><Status>HK</Status><Dt>20270115</Dt><AirV>GA</AirV><StartAirp>CGK</StartAirp><EndAirp>DPS</EndAirp><BIC>Y</BIC><FltNum>402</FltNum></AirSeg>"
-                    + "</PNRBFRetrieve></PNRBFManagement_10>");
+        public void SellWritesARequestThatShowReadsBack() {
+            Assert.Equal(0, Run(out string request, out _, "sell", "GA", "402", "Y", "20270115", "CGK", "DPS", "GA", "403", "M", "20270120", "DPS", "CGK"));
 
-                Assert.Equal(0, Run(out string shown, out _, "show", file));
-                Assert.Equal(new[] { "PNR QX7K2L", "seg 1 GA 402 Y 20270115 CGK-DPS HK" },
-                    shown.Split(new[] { '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries));
-            }
-            finally {
-                File.Delete(file);
-            }
+            Assert.Equal(0, Show(request, out string[] shown, out _));
+            Assert.Equal(new[] { "sell GA 402 Y 20270115 CGK-DPS", "sell GA 403 M 20270120 DPS-CGK" }, shown);
+        }
+
+        [Fact]
+        public void ShowPrintsTheLocatorAndSegmentsOfAReply() {
+            string reply = "<PNRBFManagement_10 xmlns='http://www.galileoindonesia.com/schema/PNR'><PNRBFRetrieve>"
+                + "<GenPNRInfo><RecLoc>QX7K2L</RecLoc></GenPNRInfo>"
+                + "<AirSeg><SegNum>1</SegNum><Status>HK</Status><Dt>20270115</Dt><AirV>GA</AirV><StartAirp>CGK</StartAirp><EndAirp>DPS</EndAirp><BIC>Y</BIC><FltNum>402</FltNum></AirSeg>"
+                + "</PNRBFRetrieve></PNRBFManagement_10>";
+
+            Assert.Equal(0, Show(reply, out string[] shown, out _));
+            Assert.Equal(new[] { "PNR QX7K2L", "seg 1 GA 402 Y 20270115 CGK-DPS HK" }, shown);
         }
 
         [Fact]
@@ -68,15 +66,8 @@ namespace ConsoleApp3.Tests {
             Assert.StartsWith("usage:", shortSell);
             Assert.Equal("", nothing);
 
-            string file = Path.GetTempFileName();
-            try {
-                File.WriteAllText(file, "<Other/>");
-                Assert.Equal(1, Run(out _, out string notAMessage, "show", file));
-                Assert.Contains("was not expected", notAMessage);
-            }
-            finally {
-                File.Delete(file);
-            }
+            Assert.Equal(1, Show("<Other/>", out _, out string notAMessage));
+            Assert.Contains("was not expected", notAMessage);
         }
     }
 }
