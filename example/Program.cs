@@ -42,7 +42,7 @@ namespace Example {
                     message = (PNRBFManagement_10)Serializer.Deserialize(stream);
                 }
             }
-            catch (Exception e) when (e is InvalidOperationException || e is IOException) {
+            catch (Exception e) when (e is InvalidOperationException || e is IOException || e is UnauthorizedAccessException) {
                 Console.Error.WriteLine(e.InnerException == null ? e.Message : e.Message + " " + e.InnerException.Message);
                 return 1;
             }

@@ -68,6 +68,8 @@ namespace ConsoleApp3.Tests {
 
             Assert.Equal(1, Show("<Other/>", out _, out string notAMessage));
             Assert.Contains("was not expected", notAMessage);
+            Assert.Equal(1, Run(out _, out string aFolder, "show", Path.GetTempPath()));
+            Assert.Contains("denied", aFolder);
         }
     }
 }
